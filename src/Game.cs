@@ -1,0 +1,4 @@
+public class Game
+{
+    public static bool isGameOver;
+}

@@ -1,0 +1,4 @@
+public class ParkingManager
+{
+    public static bool salina;
+}
