@@ -60,6 +60,6 @@ public class Ads : MonoBehaviour
 
     private void Interstitial_OnAdClosed(object sender, System.EventArgs e)
     {
-
+        RequestInterstitialAds();
     }
 }

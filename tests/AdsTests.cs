@@ -17,4 +17,10 @@ public class AdsTests
     {
         Assert.Contains("0.00s banner YOUR_BANNER_AD_UNIT_ID SmartBanner Top loaded", Start());
     }
+
+    [Fact]
+    public void InterstitialShowsAfterParkingAndGameOver()
+    {
+        Assert.Equal(new[] { "2.00s SHOW AD XXX", "5.00s SHOW AD XXX" }, Array.FindAll(Start(), line => line.EndsWith("SHOW AD XXX")));
+    }
 }
