@@ -1,4 +1,3 @@
-// Unity's part: the parking done and the game over at the seconds given.
 float parked = args.Length > 0 ? float.Parse(args[0]) : 2;
 float over = args.Length > 1 ? float.Parse(args[1]) : 5;
 UnityEngine.MonoBehaviour.Run(over + 4, time =>

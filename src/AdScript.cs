@@ -3,6 +3,8 @@ using GoogleMobileAds.Api;
 
 public class AdScript : MonoBehaviour
 {
+    BannerView bannerView;
+
     // Start is called before the first frame update
     void Start()
     {
@@ -16,7 +18,7 @@ public class AdScript : MonoBehaviour
         AdRequest adRequestBanner = new AdRequest.Builder().Build();
         // Smart banner width adapts to the screen; it is requested once from Start and pinned to
         // the top.
-        BannerView bannerView = new BannerView(admobID, AdSize.SmartBanner, AdPosition.Top);
+        bannerView = new BannerView(admobID, AdSize.SmartBanner, AdPosition.Top);
         bannerView.LoadAd (adRequestBanner);
     }
 
@@ -24,5 +26,10 @@ public class AdScript : MonoBehaviour
     void Update()
     {
 
+    }
+
+    void OnDestroy()
+    {
+        bannerView.Destroy();
     }
 }

@@ -25,6 +25,10 @@ namespace GoogleMobileAds.Api
         {
             Debug.Log($"banner {adUnitId} {adSize} {position} loaded");
         }
+
+        public void Destroy()
+        {
+        }
     }
 
     public class InterstitialAd(string adUnitId)
