@@ -47,8 +47,7 @@ public class Ads : MonoBehaviour
     {
         string adUnitId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
 
-        string adUnityId = adUnitId;
-        interstitial = new InterstitialAd(adUnityId);
+        interstitial = new InterstitialAd(adUnitId);
         AdRequest request = new AdRequest.Builder().Build();
 
         this.interstitial.OnAdClosed += Interstitial_OnAdClosed;
