@@ -3,8 +3,8 @@ using GoogleMobileAds.Api;
 
 public class Ads : MonoBehaviour
 {
-    bool hasShownAdOneTime = false;
-    bool hasShownAdOneTime2 = false;
+    bool hasShownParkingAd = false;
+    bool hasShownGameOverAd = false;
     private InterstitialAd interstitial;
 
     // Start is called before the first frame update
@@ -17,17 +17,17 @@ public class Ads : MonoBehaviour
     void Update()
     {
         // Update runs every frame, so the flags let each condition schedule an ad only once.
-        if (ParkingManager.salina == true && !hasShownAdOneTime)
+        if (ParkingManager.salina == true && !hasShownParkingAd)
         {
-            hasShownAdOneTime = true;
+            hasShownParkingAd = true;
             // Invoke looks the method up by name, so renaming showInterstitialAd silently stops
             // the ad.
             Invoke("showInterstitialAd", 1);
         }
 
-        if (Game.isGameOver == true && !hasShownAdOneTime2)
+        if (Game.isGameOver == true && !hasShownGameOverAd)
         {
-            hasShownAdOneTime2 = true;
+            hasShownGameOverAd = true;
             Invoke("showInterstitialAd", 3);
         }
     }
