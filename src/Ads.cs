@@ -17,7 +17,7 @@ public class Ads : MonoBehaviour
     void Update()
     {
         // Update runs every frame, so the flags let each condition schedule an ad only once.
-        if (ParkingManager.salina == true && !hasShownParkingAd)
+        if (ParkingManager.isParked == true && !hasShownParkingAd)
         {
             hasShownParkingAd = true;
             // Invoke looks the method up by name, so renaming showInterstitialAd silently stops

@@ -1,4 +1,4 @@
 public class ParkingManager
 {
-    public static bool salina;
+    public static bool isParked;
 }
